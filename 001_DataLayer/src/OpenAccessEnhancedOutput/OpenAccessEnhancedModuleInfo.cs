@@ -1,0 +1,3 @@
+class OpenAccessEnhancedModuleInfo {
+	static void OpenAccessEnhancedDummy() {}
+}
