@@ -18,7 +18,9 @@ namespace WpfApplication
         {
             InitializeComponent();
             context = new NorthwindDataContext (); 
-            RadGridView1.ItemsSource = new QueryableCollectionView(context.Customers);
+            view = new QueryableCollectionView(context.Customers);
+            RadGridView1.ItemsSource = view;
+            RadDataPager.Source = view;
         }
     }
 }
