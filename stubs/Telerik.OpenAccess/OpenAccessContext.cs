@@ -12,7 +12,6 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.SPI.dataobjects;
 
 namespace Telerik.OpenAccess
 {
