@@ -2,9 +2,9 @@
 // records and answers for the enhanced objects that the context read.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
@@ -123,8 +123,7 @@ namespace Telerik.OpenAccess
             ObjectState state = this.states[pc];
             int[] keyFields = state.Mapped.KeyColumns.Select(column => state.FieldNumber(column)).ToArray();
             pc.OpenAccessEnhancedProvideFields(keyFields);
-            string[] key = keyFields.Select(field => Convert.ToString(state.Values[field], CultureInfo.InvariantCulture)).ToArray();
-            return pc.OpenAccessEnhancedNewObjectIdInstance(string.Join("-", key));
+            return pc.OpenAccessEnhancedNewObjectIdInstance(SqliteRows.KeyText(keyFields.Select(field => state.Values[field])));
         }
 
         public void preSerialize(PersistenceCapable pc)

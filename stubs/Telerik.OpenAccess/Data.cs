@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Microsoft.Data.Sqlite;
 
 namespace Telerik.OpenAccess.Data.Common
@@ -43,16 +44,11 @@ namespace Telerik.OpenAccess.Data.Common
         }
 
         /// <summary>
-        /// The key of a row as text, the values of its key columns joined with '-'.
+        /// A key as text: the values of its columns or fields joined with '-'.
         /// </summary>
-        public static string KeyText(string[] keyColumns, Dictionary<string, object> row)
+        public static string KeyText(IEnumerable<object> keyValues)
         {
-            string[] values = new string[keyColumns.Length];
-            for (int i = 0; i < keyColumns.Length; i++)
-            {
-                values[i] = Convert.ToString(row[keyColumns[i]], CultureInfo.InvariantCulture);
-            }
-            return string.Join("-", values);
+            return string.Join("-", keyValues.Select(value => Convert.ToString(value, CultureInfo.InvariantCulture)));
         }
 
         /// <summary>

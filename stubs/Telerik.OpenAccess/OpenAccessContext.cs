@@ -84,7 +84,7 @@ namespace Telerik.OpenAccess
             List<Dictionary<string, object>> rows = SqliteRows.Read(this.connectionString, mapped.Table, null, null);
             foreach (Dictionary<string, object> row in rows)
             {
-                string key = SqliteRows.KeyText(mapped.KeyColumns, row);
+                string key = SqliteRows.KeyText(mapped.KeyColumns.Select(column => row[column]));
                 object loaded;
                 if (enhanced != null)
                 {
@@ -127,7 +127,7 @@ namespace Telerik.OpenAccess
             }
             if (relation.Kind == "reference")
             {
-                return row[relation.Column] is DBNull ? null : Objects(field.FieldType)[SqliteRows.KeyText(new string[] { relation.Column }, row)];
+                return row[relation.Column] is DBNull ? null : Objects(field.FieldType)[SqliteRows.KeyText(new object[] { row[relation.Column] })];
             }
             Type elementType = field.FieldType.GetGenericArguments()[0];
             Dictionary<string, object> elements = Objects(elementType);
@@ -138,7 +138,7 @@ namespace Telerik.OpenAccess
             List<Dictionary<string, object>> rows = SqliteRows.Read(this.connectionString, collection ? elementClass.Table : relation.JoinTable, relation.Column, row[mapped.KeyColumns[0]]);
             foreach (Dictionary<string, object> elementRow in rows)
             {
-                related.Add(elements[SqliteRows.KeyText(elementKey, elementRow)]);
+                related.Add(elements[SqliteRows.KeyText(elementKey.Select(column => elementRow[column]))]);
             }
             return related;
         }
