@@ -45,6 +45,21 @@ namespace DataLayer.Tests
         }
 
         [Fact]
+        public void ASetThatFailedToReadIsNotKeptHalfRead()
+        {
+            using (NorthwindDatabase database = new NorthwindDatabase("FailedRead",
+                "INSERT INTO Employees (EmployeeID, LastName, FirstName, BirthDate) VALUES (1, 'Davolio', 'Nancy', '1948-12-08'), (2, 'Fuller', 'Andrew', 'unknown');"))
+            {
+                NorthwindDataContext context = new NorthwindDataContext(database.ConnectionString);
+
+                Assert.Throws<FormatException>(() => context.Employees.Count());
+                Assert.Throws<FormatException>(() => context.Employees.Count());
+                database.Execute("UPDATE Employees SET BirthDate = '1952-02-19' WHERE EmployeeID = 2");
+                Assert.Equal(2, context.Employees.Count());
+            }
+        }
+
+        [Fact]
         public void DefaultConstructorOpensTheConfiguredConnection()
         {
             using (new NorthwindDatabase("ConfiguredNorthwind", "INSERT INTO Shippers VALUES (3, 'Federal Shipping', NULL);"))

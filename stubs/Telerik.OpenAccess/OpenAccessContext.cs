@@ -81,36 +81,46 @@ namespace Telerik.OpenAccess
             List<object> set = new List<object>();
             this.objectsByKey.Add(type, byKey);
             this.sets.Add(type, set);
-            List<Dictionary<string, object>> rows = SqliteRows.Read(this.connectionString, mapped.Table, null, null);
-            foreach (Dictionary<string, object> row in rows)
+            try
             {
-                string key = SqliteRows.KeyText(mapped.KeyColumns.Select(column => row[column]));
-                object loaded;
-                if (enhanced != null)
+                List<Dictionary<string, object>> rows = SqliteRows.Read(this.connectionString, mapped.Table, null, null);
+                foreach (Dictionary<string, object> row in rows)
                 {
-                    loaded = this.stateManager.Load(enhanced, mapped, key, row);
-                }
-                else
-                {
-                    loaded = Activator.CreateInstance(type);
-                    foreach (FieldInfo field in fields.Where(f => !mapped.Relations.ContainsKey(f.Name)))
+                    string key = SqliteRows.KeyText(mapped.KeyColumns.Select(column => row[column]));
+                    object loaded;
+                    if (enhanced != null)
                     {
-                        field.SetValue(loaded, FieldValue(mapped, field, row));
+                        loaded = this.stateManager.Load(enhanced, mapped, key, row);
+                    }
+                    else
+                    {
+                        loaded = Activator.CreateInstance(type);
+                        foreach (FieldInfo field in fields.Where(f => !mapped.Relations.ContainsKey(f.Name)))
+                        {
+                            field.SetValue(loaded, FieldValue(mapped, field, row));
+                        }
+                    }
+                    byKey.Add(key, loaded);
+                    set.Add(loaded);
+                }
+                if (enhanced == null)
+                {
+                    // plain classes get their relations as they load, once every object of the class is known
+                    for (int i = 0; i < rows.Count; i++)
+                    {
+                        foreach (FieldInfo field in fields.Where(f => mapped.Relations.ContainsKey(f.Name)))
+                        {
+                            field.SetValue(set[i], FieldValue(mapped, field, rows[i]));
+                        }
                     }
                 }
-                byKey.Add(key, loaded);
-                set.Add(loaded);
             }
-            if (enhanced == null)
+            catch
             {
-                // plain classes get their relations as they load, once every object of the class is known
-                for (int i = 0; i < rows.Count; i++)
-                {
-                    foreach (FieldInfo field in fields.Where(f => mapped.Relations.ContainsKey(f.Name)))
-                    {
-                        field.SetValue(set[i], FieldValue(mapped, field, rows[i]));
-                    }
-                }
+                // a read that failed is not kept: the class is read anew when next asked for
+                this.objectsByKey.Remove(type);
+                this.sets.Remove(type);
+                throw;
             }
             return byKey;
         }
