@@ -18,7 +18,7 @@ namespace Example
             }
             foreach (Order order in context.Orders.OrderBy(o => o.OrderID))
             {
-                Console.WriteLine("Order {0} of {1}", order.OrderID, order.Customer.CompanyName);
+                Console.WriteLine("Order {0} of {1}", order.OrderID, order.Customer != null ? order.Customer.CompanyName : "no customer");
                 foreach (OrderDetail detail in order.OrderDetails)
                 {
                     Console.WriteLine("    {0} x {1}", detail.Quantity, detail.Product.ProductName);
