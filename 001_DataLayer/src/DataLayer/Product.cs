@@ -774,7 +774,7 @@ namespace DataLayer
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object oid) {
             Telerik.OpenAccess.RT.OID.IntIdentity result = (Telerik.OpenAccess.RT.OID.IntIdentity)oid;
-            this.productID = ((Telerik.OpenAccess.RT.OID.SingleFieldIdentityBase<System.Int32>)result).getKey();
+            this.productID = result.getKey();
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -13,19 +13,19 @@ namespace DataLayer
         public static int OpenAccessEnhancedGetregionID(Region region) { return region.regionID; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetregionID(Region region, Int32 value)
-        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) stateManager.setIntField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, 1 + OpenAccessEnhancedInheritedFieldCount, region.regionID, value); else region.regionID = value; }
+        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) stateManager.setIntField(region, 1 + OpenAccessEnhancedInheritedFieldCount, region.regionID, value); else region.regionID = value; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGetregionDescription(Region region)
-        { if (region.OpenAccessEnhancedFlags > 0) { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount; if (!stateManager.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, fieldIndex)) return stateManager.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, fieldIndex, region.regionDescription); } } return region.regionDescription; }
+        { if (region.OpenAccessEnhancedFlags > 0) { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount; if (!stateManager.isLoaded(region, fieldIndex)) return stateManager.getStringField(region, fieldIndex, region.regionDescription); } } return region.regionDescription; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetregionDescription(Region region, string value)
-        { if (region.OpenAccessEnhancedFlags != 0) { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { stateManager.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, 0 + OpenAccessEnhancedInheritedFieldCount, region.regionDescription, value); return; } } region.regionDescription = value; }
+        { if (region.OpenAccessEnhancedFlags != 0) { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { stateManager.setStringField(region, 0 + OpenAccessEnhancedInheritedFieldCount, region.regionDescription, value); return; } } region.regionDescription = value; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Collections.Generic.IList<Territory> OpenAccessEnhancedGetterritories(Region region)
-        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount; if (!stateManager.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, fieldIndex)) return (System.Collections.Generic.IList<Territory>)stateManager.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, fieldIndex, region.territories); } return region.territories; }
+        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount; if (!stateManager.isLoaded(region, fieldIndex)) return (System.Collections.Generic.IList<Territory>)stateManager.getObjectField(region, fieldIndex, region.territories); } return region.territories; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSetterritories(Region region, System.Collections.Generic.IList<Territory> value)
-        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { stateManager.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)region, 2 + OpenAccessEnhancedInheritedFieldCount, region.territories, value); return; } region.territories = value; }
+        { Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = region.OpenAccessEnhancedStateManager; if (stateManager != null) { stateManager.setObjectField(region, 2 + OpenAccessEnhancedInheritedFieldCount, region.territories, value); return; } region.territories = value; }
         #endregion
         
         private IList<Territory> territories = new List<Territory>();
@@ -37,7 +37,7 @@ namespace DataLayer
         {
             get
             {
-                return ((Int32)(OpenAccessEnhancedGetregionID(this)));
+                return OpenAccessEnhancedGetregionID(this);
             }
             set
             {
@@ -48,7 +48,7 @@ namespace DataLayer
         {
             get
             {
-                return ((string)(OpenAccessEnhancedGetregionDescription(this)));
+                return OpenAccessEnhancedGetregionDescription(this);
             }
             set
             {
@@ -59,27 +59,27 @@ namespace DataLayer
         {
             get
             {
-                return ((IList<Territory>)(OpenAccessEnhancedGetterritories(this)));
+                return OpenAccessEnhancedGetterritories(this);
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsPersistent() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public bool OpenAccessEnhancedIsPersistent() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isPersistent(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsTransactional() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public bool OpenAccessEnhancedIsTransactional() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isTransactional(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsNew() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public bool OpenAccessEnhancedIsNew() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isNew(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsDirty(string propName) { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, propName); }
+        public bool OpenAccessEnhancedIsDirty(string propName) { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isDirty(this, propName); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsDeleted() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isDeleted((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public bool OpenAccessEnhancedIsDeleted() { if (this.OpenAccessEnhancedStateManager == null) return false; return this.OpenAccessEnhancedStateManager.isDeleted(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedMakeDirty(string propName) { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedStateManager.makeDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, propName); }
+        public void OpenAccessEnhancedMakeDirty(string propName) { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedStateManager.makeDirty(this, propName); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public object OpenAccessEnhancedGetObjectId() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.getObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public object OpenAccessEnhancedGetObjectId() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.getObjectId(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public object OpenAccessEnhancedGetTransactionalObjectId() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.getTransactionalObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public object OpenAccessEnhancedGetTransactionalObjectId() { if (this.OpenAccessEnhancedStateManager == null) return null; return this.OpenAccessEnhancedStateManager.getTransactionalObjectId(this); }
         [NonSerialized]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager; 
@@ -87,24 +87,24 @@ namespace DataLayer
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         protected short OpenAccessEnhancedFlags; 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager sm) { if (this.OpenAccessEnhancedStateManager != null) OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, sm); else OpenAccessEnhancedStateManager = sm; }
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager sm) { if (this.OpenAccessEnhancedStateManager != null) OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager(this, sm); else OpenAccessEnhancedStateManager = sm; }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceField(int index) { int i = index - OpenAccessEnhancedInheritedFieldCount; switch (i) { case 0: this.regionDescription = (System.String)this.OpenAccessEnhancedStateManager.replacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index); break; case 1: this.regionID = (Int32)this.OpenAccessEnhancedStateManager.replacingIntField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index); break; case 2: this.territories = (System.Collections.Generic.IList<Territory>)this.OpenAccessEnhancedStateManager.replacingObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index); break; default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)"); } }
+        public virtual void OpenAccessEnhancedReplaceField(int index) { int i = index - OpenAccessEnhancedInheritedFieldCount; switch (i) { case 0: this.regionDescription = this.OpenAccessEnhancedStateManager.replacingStringField(this, index); break; case 1: this.regionID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index); break; case 2: this.territories = (System.Collections.Generic.IList<Territory>)this.OpenAccessEnhancedStateManager.replacingObjectField(this, index); break; default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)"); } }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedProvideField(int index) { int i = index - OpenAccessEnhancedInheritedFieldCount; switch (i) { case 0: this.OpenAccessEnhancedStateManager.providedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index, System.Convert.ToString(this.regionDescription)); break; case 1: this.OpenAccessEnhancedStateManager.providedIntField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index, System.Convert.ToInt32(this.regionID)); break; case 2: this.OpenAccessEnhancedStateManager.providedObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, index, (System.Object)this.territories); break; default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)"); } }
+        public virtual void OpenAccessEnhancedProvideField(int index) { int i = index - OpenAccessEnhancedInheritedFieldCount; switch (i) { case 0: this.OpenAccessEnhancedStateManager.providedStringField(this, index, this.regionDescription); break; case 1: this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.regionID); break; case 2: this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this.territories); break; default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)"); } }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyField(int index) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedPreSerialize() { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedStateManager.preSerialize((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public void OpenAccessEnhancedPreSerialize() { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedStateManager.preSerialize(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceFlags() { if (this.OpenAccessEnhancedStateManager == null) return; OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.replacingFlags((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this); }
+        public virtual void OpenAccessEnhancedReplaceFlags() { if (this.OpenAccessEnhancedStateManager == null) return; OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.replacingFlags(this); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedReplaceFields(int[] items) { for(int i = 0; i<items.Length; i++) this.OpenAccessEnhancedReplaceField(items[i]); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedProvideFields(int[] items) { for(int i = 0; i<items.Length; i++) this.OpenAccessEnhancedProvideField(items[i]); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedCopyFields(object obj, int[] items) { }
-        static Region() { OpenAccessEnhancedSlotCount = 3; Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(DataLayer.Region), new System.Reflection.FieldInfo[]{typeof(DataLayer.Region).GetField("regionDescription", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("regionID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("territories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)}, (System.Type)null, (Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)new Region()); }
+        static Region() { OpenAccessEnhancedSlotCount = 3; Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(DataLayer.Region), new System.Reflection.FieldInfo[]{typeof(DataLayer.Region).GetField("regionDescription", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("regionID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("territories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)}, null, new Region()); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() { return 3 + OpenAccessEnhancedInheritedFieldCount; }
         private static readonly int OpenAccessEnhancedInheritedFieldCount; private static readonly int OpenAccessEnhancedSlotCount; 

@@ -150,7 +150,7 @@ namespace DataLayer
             {
                 int index = 1 + global::DataLayer.Shipper.OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.isLoaded(_this, index))
-                    return (System.Collections.Generic.IList<Order>) sm.getObjectField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)_this, index, _this.orders);
+                    return (System.Collections.Generic.IList<Order>) sm.getObjectField(_this, index, _this.orders);
             }
             return _this.orders;
         }
@@ -160,7 +160,7 @@ namespace DataLayer
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = _this.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.setObjectField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)_this, 1 + global::DataLayer.Shipper.OpenAccessEnhancedInheritedFieldCount, _this.orders, value);
+                sm.setObjectField(_this, 1 + global::DataLayer.Shipper.OpenAccessEnhancedInheritedFieldCount, _this.orders, value);
             }
             else
             {
@@ -374,7 +374,7 @@ namespace DataLayer
         protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object oid)
         {
             global::Telerik.OpenAccess.RT.OID.IntIdentity oidCasted = (global::Telerik.OpenAccess.RT.OID.IntIdentity)oid;
-            this.shipperID = ((global::Telerik.OpenAccess.RT.OID.SingleFieldIdentityBase<int>)oidCasted).getKey();
+            this.shipperID = oidCasted.getKey();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

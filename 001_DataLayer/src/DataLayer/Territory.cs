@@ -386,7 +386,7 @@ namespace DataLayer
         protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object objectId)
         {
             StringIdentity identity = (StringIdentity)objectId;
-            territoryID = ((SingleFieldIdentityBase<string>)identity).getKey();
+            territoryID = identity.getKey();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -14,12 +14,12 @@ namespace DataLayer
 		private static MetadataSource metadataSource = XmlMetadataSource.FromAssemblyResource("NorthwindDiagram.rlinq");
 
 		public NorthwindDataContext()
-			: base(NorthwindDataContext.connectionStringName, (BackendConfiguration)null, NorthwindDataContext.metadataSource)
+			: base(NorthwindDataContext.connectionStringName, null, NorthwindDataContext.metadataSource)
 		{
 		}
 
 		public NorthwindDataContext(string connection)
-			: base(connection, (BackendConfiguration)null, NorthwindDataContext.metadataSource)
+			: base(connection, null, NorthwindDataContext.metadataSource)
 		{
 		}
 
@@ -29,7 +29,7 @@ namespace DataLayer
 		}
 
 		public NorthwindDataContext(string connection, MetadataSource metadataSource)
-			: base(connection, (BackendConfiguration)null, metadataSource)
+			: base(connection, null, metadataSource)
 		{
 		}
 
