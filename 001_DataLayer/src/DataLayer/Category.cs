@@ -157,7 +157,7 @@ namespace DataLayer
 		{
 			OpenAccessEnhancedSlotCount = 6;
 			FieldInfo[] __OpenAccessEnhancedPersistentFields =
-				new FieldInfo[6];
+				new FieldInfo[OpenAccessEnhancedSlotCount];
 			
 			__OpenAccessEnhancedPersistentFields[0] = typeof(Category).GetField("categoryID",
 				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
@@ -282,7 +282,7 @@ namespace DataLayer
 		
 
 		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetManagedFieldCount () { return 6  + Category.OpenAccessEnhancedInheritedFieldCount; }
+        public static int OpenAccessEnhancedGetManagedFieldCount () { return OpenAccessEnhancedSlotCount + Category.OpenAccessEnhancedInheritedFieldCount; }
 
 		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceFlags ()

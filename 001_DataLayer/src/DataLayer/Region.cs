@@ -106,7 +106,7 @@ namespace DataLayer
         public void OpenAccessEnhancedCopyFields(object obj, int[] items) { }
         static Region() { OpenAccessEnhancedSlotCount = 3; Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(DataLayer.Region), new System.Reflection.FieldInfo[]{typeof(DataLayer.Region).GetField("regionDescription", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("regionID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),typeof(DataLayer.Region).GetField("territories", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)}, null, new Region()); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetManagedFieldCount() { return 3 + OpenAccessEnhancedInheritedFieldCount; }
+        public static int OpenAccessEnhancedGetManagedFieldCount() { return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
         private static readonly int OpenAccessEnhancedInheritedFieldCount; private static readonly int OpenAccessEnhancedSlotCount; 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldSupplier fs, object oid) { }

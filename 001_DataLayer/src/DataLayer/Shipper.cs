@@ -338,7 +338,7 @@ namespace DataLayer
         static Shipper()
         {
             OpenAccessEnhancedSlotCount = 4;
-            System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[4];
+            System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fieldInfos[0] = typeof(Shipper).GetField("companyName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fieldInfos[1] = typeof(Shipper).GetField("orders", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fieldInfos[2] = typeof(Shipper).GetField("phone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -350,7 +350,7 @@ namespace DataLayer
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 4 + global::DataLayer.Shipper.OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + global::DataLayer.Shipper.OpenAccessEnhancedInheritedFieldCount;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -28,7 +28,7 @@ namespace DataLayer
         static Territory()
         {
             OpenAccessEnhancedSlotCount = 5;
-            FieldInfo[] fields = new FieldInfo[5];
+            FieldInfo[] fields = new FieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = typeof(Territory).GetField("employees", BindingFlags.NonPublic | BindingFlags.Instance);
             fields[1] = typeof(Territory).GetField("region", BindingFlags.NonPublic | BindingFlags.Instance);
             fields[2] = typeof(Territory).GetField("regionID", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -362,7 +362,7 @@ namespace DataLayer
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 5 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

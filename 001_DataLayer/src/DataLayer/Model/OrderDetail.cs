@@ -263,7 +263,7 @@ namespace DataLayer
 		public void OpenAccessEnhancedCopyFields(object other, int[] fieldNumbers){}
 		static OrderDetail()
 		{
-			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[7];
+			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fields[0] = typeof(OrderDetail).GetField("discount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[1] = typeof(OrderDetail).GetField("order", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[2] = typeof(OrderDetail).GetField("orderID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -275,7 +275,7 @@ namespace DataLayer
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OrderDetail), fields, baseType, new OrderDetail());
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGetManagedFieldCount() { return 0 + 7 + OpenAccessEnhancedInheritedFieldCount; }
+		public static int OpenAccessEnhancedGetManagedFieldCount() { return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldSupplier fs, object oid)
 		{
