@@ -171,8 +171,7 @@ namespace DataLayer
 				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 			__OpenAccessEnhancedPersistentFields[5] = typeof(Category).GetField("test",
 				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-			Type baseType = null;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Category), __OpenAccessEnhancedPersistentFields, baseType,
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Category), __OpenAccessEnhancedPersistentFields, null,
 				new Category()); // Registry
 		}
 		

@@ -748,8 +748,7 @@ namespace DataLayer
             infos[10] = typeof(Product).GetField("unitPrice", BindingFlags.NonPublic | BindingFlags.Instance);
             infos[11] = typeof(Product).GetField("unitsInStock", BindingFlags.NonPublic | BindingFlags.Instance);
             infos[12] = typeof(Product).GetField("unitsOnOrder", BindingFlags.NonPublic | BindingFlags.Instance);
-            Type superClass = null;
-            PersistentClassesRegistry.RegisterType(typeof(Product), infos, superClass, new Product());
+            PersistentClassesRegistry.RegisterType(typeof(Product), infos, null, new Product());
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -343,8 +343,7 @@ namespace DataLayer
             fieldInfos[1] = typeof(Shipper).GetField("orders", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fieldInfos[2] = typeof(Shipper).GetField("phone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fieldInfos[3] = typeof(Shipper).GetField("shipperID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            System.Type baseType = null;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Shipper), fieldInfos, baseType, new Shipper());
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Shipper), fieldInfos, null, new Shipper());
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

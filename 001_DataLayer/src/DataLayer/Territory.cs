@@ -34,8 +34,7 @@ namespace DataLayer
             fields[2] = typeof(Territory).GetField("regionID", BindingFlags.NonPublic | BindingFlags.Instance);
             fields[3] = typeof(Territory).GetField("territoryDescription", BindingFlags.NonPublic | BindingFlags.Instance);
             fields[4] = typeof(Territory).GetField("territoryID", BindingFlags.NonPublic | BindingFlags.Instance);
-            Type baseType = null;
-            PersistentClassesRegistry.RegisterType(typeof(Territory), fields, baseType, new Territory());
+            PersistentClassesRegistry.RegisterType(typeof(Territory), fields, null, new Territory());
         }
 
         public Territory()

@@ -271,8 +271,7 @@ namespace DataLayer
 			fields[4] = typeof(OrderDetail).GetField("productID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[5] = typeof(OrderDetail).GetField("quantity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[6] = typeof(OrderDetail).GetField("unitPrice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-			System.Type baseType = null;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OrderDetail), fields, baseType, new OrderDetail());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OrderDetail), fields, null, new OrderDetail());
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() { return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
