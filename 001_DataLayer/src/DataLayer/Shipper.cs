@@ -315,7 +315,7 @@ namespace DataLayer
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedReplaceFields(int[] indices)
         {
-            for (int i = 0; (i < indices.Length); i = (i + 1))
+            for (int i = 0; i < indices.Length; i++)
             {
                 this.OpenAccessEnhancedReplaceField(indices[i]);
             }
@@ -324,7 +324,7 @@ namespace DataLayer
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedProvideFields(int[] indices)
         {
-            for (int i = 0; (i < indices.Length); i = (i + 1))
+            for (int i = 0; i < indices.Length; i++)
             {
                 this.OpenAccessEnhancedProvideField(indices[i]);
             }
