@@ -551,11 +551,11 @@ namespace DataLayer
         }
         /// <inheritdoc cref="Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable" />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsDirty(string dfName) {
+        public bool OpenAccessEnhancedIsDirty(string fieldName) {
             if (OpenAccessEnhancedStateManager == null) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.isDirty(this, dfName);
+            return OpenAccessEnhancedStateManager.isDirty(this, fieldName);
         }
         /// <inheritdoc cref="Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable" />
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -567,9 +567,9 @@ namespace DataLayer
         }
         /// <inheritdoc cref="Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable" />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedMakeDirty(string dfName) {
+        public void OpenAccessEnhancedMakeDirty(string fieldName) {
             if (OpenAccessEnhancedStateManager != null) {
-                OpenAccessEnhancedStateManager.makeDirty(this, dfName);
+                OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
             }
         }
         /// <inheritdoc cref="Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable" />
