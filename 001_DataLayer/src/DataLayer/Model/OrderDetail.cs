@@ -27,10 +27,10 @@ namespace DataLayer
 			public ID(string s)
 			{
 				int start = 0;
-				int len = s.IndexOf('-', start);
-				orderID = int.Parse(s.Substring(start, len - start));
+				int separator = s.IndexOf('-', start);
+				orderID = int.Parse(s.Substring(start, separator - start));
 
-				start = len + 1;
+				start = separator + 1;
 				productID = int.Parse(s.Substring(start));
 			} 
 
